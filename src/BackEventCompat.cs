@@ -69,7 +69,7 @@ namespace AndroidX.Activity {
 			get { return _members.ManagedPeerType; }
 		}
 
-		internal BackEventCompat (IntPtr i, JniHandleOwnership j) : base (i, j)
+		internal BackEventCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
@@ -80,7 +80,7 @@ namespace AndroidX.Activity {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/activity/BackEventCompat", typeof (BackEventCompat));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.activity']/class[@name='BackEventCompat']/constructor[@name='BackEventCompat' and count(parameter)=1 and parameter[1][@type='android.window.BackEvent']]"
 		[Register (".ctor", "(Landroid/window/BackEvent;)V", "")]
-		public unsafe BackEventCompat (global::Android.Window.BackEvent? i) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BackEventCompat (global::Android.Window.BackEvent? backEvent) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the peer already holds a handle, it returns at once, so no second Java object
 			// is created for it.
@@ -91,7 +91,7 @@ namespace AndroidX.Activity {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed as IntPtr.Zero, which the Java constructor receives as
 				// null.
-				__args [0] = new JniArgumentValue (i == null ? IntPtr.Zero : ((global::Java.Lang.Object) i).Handle);
+				__args [0] = new JniArgumentValue (backEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) backEvent).Handle);
 				// The handle must be set before FinishCreateInstance, so that the Java constructor
 				// runs against this peer; TransferLocalRef hands the new local reference over to
 				// this object.
@@ -101,13 +101,13 @@ namespace AndroidX.Activity {
 			} finally {
 				// Keeps the argument reachable until the JNI calls finish, so its handle stays
 				// valid while Java reads it.
-				GC.KeepAlive (i);
+				GC.KeepAlive (backEvent);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.activity']/class[@name='BackEventCompat']/constructor[@name='BackEventCompat' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='int']]"
 		[Register (".ctor", "(FFFI)V", "")]
-		public unsafe BackEventCompat (float i, float j, float k, int l) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BackEventCompat (float touchX, float touchY, float progress, int swipeEdge) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -115,10 +115,10 @@ namespace AndroidX.Activity {
 			// The four values are passed in order and must match the (FFFI)V signature: three
 			// floats, then one int.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue (i);
-			__args [1] = new JniArgumentValue (j);
-			__args [2] = new JniArgumentValue (k);
-			__args [3] = new JniArgumentValue (l);
+			__args [0] = new JniArgumentValue (touchX);
+			__args [1] = new JniArgumentValue (touchY);
+			__args [2] = new JniArgumentValue (progress);
+			__args [3] = new JniArgumentValue (swipeEdge);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(FFFI)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(FFFI)V", this, __args);
