@@ -91,7 +91,7 @@ namespace AndroidX.Activity {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed as IntPtr.Zero, which the Java constructor receives as
 				// null.
-				__args [0] = new JniArgumentValue (backEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) backEvent).Handle);
+				__args [0] = new JniArgumentValue (backEvent == null ? IntPtr.Zero : backEvent.Handle);
 				// The handle must be set before FinishCreateInstance, so that the Java constructor
 				// runs against this peer; TransferLocalRef hands the new local reference over to
 				// this object.
